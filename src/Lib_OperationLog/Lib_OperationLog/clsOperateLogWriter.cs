@@ -30,7 +30,7 @@ namespace ASM970.Lib.OperationLog
         private Timer ftpTimer;
 
         /// <summary>
-        /// 全ユニットへ送信済みのファイル名とそのサイズ
+        /// 全ユニットへ送信済みのファイル(フルパス)とそのサイズ
         /// </summary>
         private readonly Dictionary<string, long> sentFiles = new Dictionary<string, long>();
 
@@ -164,7 +164,7 @@ namespace ASM970.Lib.OperationLog
             {
                 FileInfo fi = new FileInfo(path);
                 long sentLength;
-                if (!sentFiles.TryGetValue(fi.Name, out sentLength) || sentLength != fi.Length)
+                if (!sentFiles.TryGetValue(fi.FullName, out sentLength) || sentLength != fi.Length)
                 {
                     files.Add(fi);
                 }
@@ -192,7 +192,7 @@ namespace ASM970.Lib.OperationLog
             {
                 foreach (FileInfo fi in files)
                 {
-                    sentFiles[fi.Name] = fi.Length;
+                    sentFiles[fi.FullName] = fi.Length;
                 }
             }
         }
