@@ -4,7 +4,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using ASM970.Lib.OperationLog;
 using Xunit;
 
 namespace ASM970.Lib.OperationLog.Tests

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using ASM970.Lib.OperationLog;
 using Xunit;
 
 // 操作ログの書き込みクラスはプロセスで一つのため、テストは一つずつ実行する
