@@ -95,7 +95,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -139,7 +139,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -174,7 +174,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -216,7 +216,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -276,7 +276,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -311,7 +311,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -334,7 +334,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -360,7 +360,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -399,7 +399,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -464,7 +464,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -507,7 +507,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -542,7 +542,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -569,7 +569,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -613,7 +613,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
 
                     string strOpeType = "6";
                     if (ope == DVREvent.OpeType.Download || ope == DVREvent.OpeType.BurnTo)
@@ -643,7 +643,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -683,7 +683,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -711,7 +711,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -735,7 +735,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -759,7 +759,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -782,7 +782,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -805,7 +805,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -840,7 +840,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
@@ -890,7 +890,7 @@ namespace ASM970.Lib.OperationLog
                 private static void Write(OpeType ope, string prm, int cam, int rec, int mon, bool byProgram)
                 {
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
-                    string msgID = "msg1" + ControlID + GuiID + strOpe;
+                    string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
                     clsOperateLogWriter.Instance.Write(msgID, prm, cam, rec, mon, OperationType, byProgram);
                 }
                 #endregion
