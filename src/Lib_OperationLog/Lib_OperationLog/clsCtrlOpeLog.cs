@@ -615,7 +615,7 @@ namespace ASM970.Lib.OperationLog
                     string strOpe = ((int)ope).ToString().PadLeft(2, '0');
                     string msgID = "msg" + ProcID + ControlID + GuiID + strOpe;
 
-                    string strOpeType = "6";
+                    string strOpeType = OperationType;
                     if (ope == DVREvent.OpeType.Download || ope == DVREvent.OpeType.BurnTo)
                     {
                         strOpeType = "7";
